@@ -42,6 +42,8 @@ public partial class GETweenItem {
     /// </summary>
     protected internal GETweenItem(UIntPtr i) {}
 
+    protected internal unsafe GETweenItem(UIntPtr i, long* p) : this() {}
+
     /// <summary>
     /// Hands GETween both the raw id and UniqueID, then returns this for chaining.
     /// </summary>

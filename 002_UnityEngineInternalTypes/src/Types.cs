@@ -5,7 +5,7 @@ namespace UnityEngine.Internal.Types
     /// nested GUIAnimFREE type has its own factory below. Renaming or moving a nested type means
     /// changing the matching factory too.
     /// </summary>
-    public sealed class GuiAnimFreeFactory : TypeFactoryBase
+    public sealed class GuiAnimFreeFactory : UnityTypeBase
     {
         /// <summary>
         /// This path builds the object from argument0 only, without running the default
@@ -31,7 +31,7 @@ namespace UnityEngine.Internal.Types
     /// The variant factories C through F share one shape. Each builds its nested type from
     /// argument0 on both paths.
     /// </summary>
-    public sealed class GuiAnimFreeDFactory : TypeFactoryBase
+    public sealed class GuiAnimFreeDFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -47,7 +47,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimFREE.GuiAnimFreeVariantD(argument0);
         }
     }
-    public sealed class GuiAnimFreeEFactory : TypeFactoryBase
+    public sealed class GuiAnimFreeEFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -59,7 +59,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimFREE.GuiAnimFreeVariantE(argument0);
         }
     }
-    public sealed class GuiAnimFreeCFactory : TypeFactoryBase
+    public sealed class GuiAnimFreeCFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -71,7 +71,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimFREE.GuiAnimFreeVariantC(argument0);
         }
     }
-    public sealed class GuiAnimFreeFFactory : TypeFactoryBase
+    public sealed class GuiAnimFreeFFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -87,7 +87,7 @@ namespace UnityEngine.Internal.Types
     /// The settings-block factories from here through the sound blocks follow the GUIAnimFREE
     /// pattern. The default-constructor path passes argument1 through.
     /// </summary>
-    public sealed class GuiAnimFreeFadeFactory : TypeFactoryBase
+    public sealed class GuiAnimFreeFadeFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -99,7 +99,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimFREE.cFade(argument0, argument1);
         }
     }
-    public sealed class GuiAnimFreeMoveInFactory : TypeFactoryBase
+    public sealed class GuiAnimFreeMoveInFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -111,7 +111,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimFREE.cMoveIn(argument0, argument1);
         }
     }
-    public sealed class GuiAnimFreeMoveOutFactory : TypeFactoryBase
+    public sealed class GuiAnimFreeMoveOutFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -123,7 +123,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimFREE.cMoveOut(argument0, argument1);
         }
     }
-    public sealed class GuiAnimFreePingPongFadeFactory : TypeFactoryBase
+    public sealed class GuiAnimFreePingPongFadeFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -135,7 +135,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimFREE.cPingPongFade(argument0, argument1);
         }
     }
-    public sealed class GuiAnimFreePingPongScaleFactory : TypeFactoryBase
+    public sealed class GuiAnimFreePingPongScaleFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -147,7 +147,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimFREE.cPingPongScale(argument0, argument1);
         }
     }
-    public sealed class GuiAnimFreeRotationInFactory : TypeFactoryBase
+    public sealed class GuiAnimFreeRotationInFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -159,7 +159,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimFREE.cRotationIn(argument0, argument1);
         }
     }
-    public sealed class GuiAnimFreeRotationOutFactory : TypeFactoryBase
+    public sealed class GuiAnimFreeRotationOutFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -171,7 +171,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimFREE.cRotationOut(argument0, argument1);
         }
     }
-    public sealed class GuiAnimFreeScaleInFactory : TypeFactoryBase
+    public sealed class GuiAnimFreeScaleInFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -183,7 +183,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimFREE.cScaleIn(argument0, argument1);
         }
     }
-    public sealed class GuiAnimFreeScaleOutFactory : TypeFactoryBase
+    public sealed class GuiAnimFreeScaleOutFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -198,7 +198,7 @@ namespace UnityEngine.Internal.Types
     /// <summary>
     /// Builds the sound settings block used by the move, scale, rotate and fade settings.
     /// </summary>
-    public sealed class GuiAnimFreeSoundsFactory : TypeFactoryBase
+    public sealed class GuiAnimFreeSoundsFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -213,7 +213,7 @@ namespace UnityEngine.Internal.Types
     /// <summary>
     /// Builds the sound settings block kept separate for the ping-pong animations.
     /// </summary>
-    public sealed class GuiAnimFreeSoundsForPingPongFactory : TypeFactoryBase
+    public sealed class GuiAnimFreeSoundsForPingPongFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -229,7 +229,7 @@ namespace UnityEngine.Internal.Types
     /// Factory for the GUIAnimSystemFREE component. It follows the same two-path pattern as
     /// GuiAnimFreeFactory.
     /// </summary>
-    public sealed class GuiAnimSystemFreeFactory : TypeFactoryBase
+    public sealed class GuiAnimSystemFreeFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -245,7 +245,7 @@ namespace UnityEngine.Internal.Types
     /// The handle factories H through N share one shape. They are listed out of letter order, and
     /// each factory stands alone, so the order here carries no meaning.
     /// </summary>
-    public sealed class GuiAnimSystemFreeKFactory : TypeFactoryBase
+    public sealed class GuiAnimSystemFreeKFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -261,7 +261,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimSystemFREE.GuiAnimSystemFreeHandleK(argument0);
         }
     }
-    public sealed class GuiAnimSystemFreeLFactory : TypeFactoryBase
+    public sealed class GuiAnimSystemFreeLFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -273,7 +273,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimSystemFREE.GuiAnimSystemFreeHandleL(argument0);
         }
     }
-    public sealed class GuiAnimSystemFreeNFactory : TypeFactoryBase
+    public sealed class GuiAnimSystemFreeNFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -285,7 +285,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimSystemFREE.GuiAnimSystemFreeHandleN(argument0);
         }
     }
-    public sealed class GuiAnimSystemFreeMFactory : TypeFactoryBase
+    public sealed class GuiAnimSystemFreeMFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -297,7 +297,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimSystemFREE.GuiAnimSystemFreeHandleM(argument0);
         }
     }
-    public sealed class GuiAnimSystemFreeIFactory : TypeFactoryBase
+    public sealed class GuiAnimSystemFreeIFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -309,7 +309,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimSystemFREE.GuiAnimSystemFreeHandleI(argument0);
         }
     }
-    public sealed class GuiAnimSystemFreeJFactory : TypeFactoryBase
+    public sealed class GuiAnimSystemFreeJFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -321,7 +321,7 @@ namespace UnityEngine.Internal.Types
             return new global::GUIAnimSystemFREE.GuiAnimSystemFreeHandleJ(argument0);
         }
     }
-    public sealed class GuiAnimSystemFreeHFactory : TypeFactoryBase
+    public sealed class GuiAnimSystemFreeHFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0)
         {

@@ -8,14 +8,14 @@ namespace UnityEngine.Internal.Types
     /// variant also forwards the pointer, so the two calls must stay matched to those two
     /// constructor overloads.
     /// </summary>
-    public sealed class EllipsoidParticleEmitterFactory : InstanceFactory
+    public sealed class EllipsoidParticleEmitterFactory : UnityTypeBase
     {
         public EllipsoidParticleEmitterFactory() {}
         public override object CreateInstance(nuint argument0) => new EllipsoidParticleEmitter(argument0);
         public override unsafe object CreateInstanceAndInvokeDefaultConstructor(nuint argument0, long* argument1) => new EllipsoidParticleEmitter(argument0, argument1);
     }
 
-    public sealed class InternalEmitParticleArgumentsFactory : InstanceFactory
+    public sealed class InternalEmitParticleArgumentsFactory : UnityTypeBase
     {
         public InternalEmitParticleArgumentsFactory() {}
         /// <summary>
@@ -27,22 +27,22 @@ namespace UnityEngine.Internal.Types
     }
 
     /// <summary>
-    /// This class overrides neither creation call, so both fall through to whatever InstanceFactory
+    /// This class overrides neither creation call, so both fall through to whatever UnityTypeBase
     /// provides.
     /// </summary>
-    public sealed class ParticleBaseFactory : InstanceFactory
+    public sealed class ParticleBaseFactory : UnityTypeBase
     {
         public ParticleBaseFactory() {}
     }
 
-    public sealed class MeshParticleEmitterFactory : InstanceFactory
+    public sealed class MeshParticleEmitterFactory : UnityTypeBase
     {
         public MeshParticleEmitterFactory() {}
         public override object CreateInstance(nuint argument0) => new MeshParticleEmitter(argument0);
         public override unsafe object CreateInstanceAndInvokeDefaultConstructor(nuint argument0, long* argument1) => new MeshParticleEmitter(argument0, argument1);
     }
 
-    public sealed class ParticleFactory : InstanceFactory
+    public sealed class ParticleFactory : UnityTypeBase
     {
         public ParticleFactory() {}
         /// <summary>
@@ -57,35 +57,35 @@ namespace UnityEngine.Internal.Types
     /// This class declares no constructor, so the compiler supplies a public parameterless one, the
     /// same as the explicit empty ones elsewhere.
     /// </summary>
-    public sealed class ParticleAnimatorFactory : InstanceFactory
+    public sealed class ParticleAnimatorFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0) => new ParticleAnimator(argument0);
         public override unsafe object CreateInstanceAndInvokeDefaultConstructor(nuint argument0, long* argument1) => new ParticleAnimator(argument0, argument1);
     }
 
-    public sealed class ParticleEmitterFactory : InstanceFactory
+    public sealed class ParticleEmitterFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0) => new ParticleEmitter(argument0);
         public override unsafe object CreateInstanceAndInvokeDefaultConstructor(nuint argument0, long* argument1) => new ParticleEmitter(argument0, argument1);
     }
 
-    public sealed class ParticleLegacyFactory : InstanceFactory
+    public sealed class ParticleLegacyFactory : UnityTypeBase
     {
         public ParticleLegacyFactory() {}
     }
 
-    public sealed class ParticleHelperFactory : InstanceFactory
+    public sealed class ParticleHelperFactory : UnityTypeBase
     {
         public ParticleHelperFactory() {}
     }
 
-    public sealed class ParticleRendererFactory : InstanceFactory
+    public sealed class ParticleRendererFactory : UnityTypeBase
     {
         public override object CreateInstance(nuint argument0) => new ParticleRenderer(argument0);
         public override unsafe object CreateInstanceAndInvokeDefaultConstructor(nuint argument0, long* argument1) => new ParticleRenderer(argument0, argument1);
     }
 
-    public sealed class ParticleMiscFactory : InstanceFactory
+    public sealed class ParticleMiscFactory : UnityTypeBase
     {
         public ParticleMiscFactory() {}
     }
