@@ -1,5 +1,5 @@
 // Stand-in for the engine's legacy particle types (not part of Program): only the constructors
-// the factories in 003_UnityEngineInternalTypes call.
+// the factories in src/UnityEngine/Internal/Types/ParticlesLegacyModule.cs call.
 using System;
 namespace UnityEngine
 {
