@@ -12,7 +12,7 @@ unsafe
     long* arguments = stackalloc long[1];
     if (args.Length == 4 && args[0] == "tween")
     {
-        var item = Factory(UnityTypeRegistry.GetUnityType(1351)).CreateInstanceAndInvokeDefaultConstructor(UIntPtr.Zero, arguments);
+        var item = (GETweenItem)Factory(UnityTypeRegistry.GetUnityType(1351)).CreateInstanceAndInvokeDefaultConstructor(UIntPtr.Zero, arguments);
         long self = GCHandledObjects.ObjectToGCHandle(item);
         int id = int.Parse(args[1]);
         Vector3 from = Parse(args[2]), to = Parse(args[3]);
@@ -23,13 +23,13 @@ unsafe
         arguments[0] = (long)&to;
         GETweenItem.SetToNative(self, arguments);
         GETweenItem.InitNative(self, arguments);
-        Vector3 span = ((GETweenItem)item).m_Diff;
+        Vector3 span = item.m_Diff;
         Console.WriteLine($"UniqueID {UniqueId(self)}, span ({span.x}, {span.y}, {span.z})");
         GETweenItem.ResetNative(self, arguments);
         *(int*)arguments = id;
         GETweenItem.SetIdNative(self, arguments);
         Console.WriteLine($"after Reset and SetId: UniqueID {UniqueId(self)}");
-        GETween.m_Tweens[id] = (GETweenItem)item;
+        GETween.m_Tweens[id] = item;
         GETweenItem.CancelNative(self, arguments);
         Console.WriteLine($"after Cancel GETween still holds it: {GETween.m_Tweens.ContainsKey(id)}");
         return;
